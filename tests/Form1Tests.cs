@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using WindowsApplication1;
 using Xunit;
 
 namespace WindowsApplication1.Tests
