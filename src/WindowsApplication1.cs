@@ -429,11 +429,18 @@ namespace WindowsApplication1
         private void Button1_Click(object sender, global::System.EventArgs e)
         {
             int offset = 0;
-            str = checked((int)Math.Round(Conversions.ToLong("&H" + this.TextBox1.Text) / 16.0d));
-            int loopTo = str;
-            for (i = 1; i <= loopTo; i++)
-                offset = checked(offset + 8);
-            this.TextBox2.Text = Conversion.Hex(checked(4096 + offset));
+            try
+            {
+                str = checked((int)Math.Round(Conversions.ToLong("&H" + this.TextBox1.Text) / 16.0d));
+                int loopTo = str;
+                for (i = 1; i <= loopTo; i++)
+                    offset = checked(offset + 8);
+                this.TextBox2.Text = Conversion.Hex(checked(4096 + offset));
+            }
+            catch (Exception ex)
+            {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation, this.Text);
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

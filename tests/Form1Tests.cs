@@ -43,7 +43,11 @@ namespace WindowsApplication1.Tests
             Assert.Equal("10D0", form.TextBox2.Text);
 
             form.TextBox1.Text = "XYZ";
-            Assert.Throws<InvalidCastException>(() => form.Button1.PerformClick());
+            var closeMessage = new System.Windows.Forms.Timer { Interval = 200 };
+            closeMessage.Tick += (s, e) => Application.OpenForms.OfType<Form>().Where(f => f != form).ToList().ForEach(f => f.Close());
+            closeMessage.Start();
+            form.Button1.PerformClick();
+            closeMessage.Stop();
             Assert.Equal("10D0", form.TextBox2.Text);
             form.Close();
         }
