@@ -416,7 +416,7 @@ namespace WindowsApplication1
         [global::System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox1")]
         private global::System.Windows.Forms.GroupBox _GroupBox1;
 
-        private int str;
+        private int lineCount;
         private int i;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -431,9 +431,8 @@ namespace WindowsApplication1
             int offset = 0;
             try
             {
-                str = checked((int)Math.Round(Conversions.ToLong("&H" + this.TextBox1.Text) / 16.0d));
-                int loopTo = str;
-                for (i = 1; i <= loopTo; i++)
+                lineCount = checked((int)Math.Round(Conversions.ToLong("&H" + this.TextBox1.Text) / 16.0d));
+                for (i = 1; i <= lineCount; i++)
                     offset = checked(offset + 8);
                 this.TextBox2.Text = Conversion.Hex(checked(4096 + offset));
             }
