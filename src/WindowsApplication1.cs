@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -25,7 +24,7 @@ namespace WindowsApplication1.My
     internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase
     {
         private static bool addedHandler;
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
         private static global::WindowsApplication1.My.MySettings defaultInstance = ((global::WindowsApplication1.My.MySettings)(global::System.Configuration.SettingsBase.Synchronized(new global::WindowsApplication1.My.MySettings())));
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -50,7 +49,6 @@ namespace WindowsApplication1.My
             {
                 if (!addedHandler)
                 {
-                    ObjectFlowControl.CheckForSyncLockOnValueType(addedHandlerLockObject);
                     lock (addedHandlerLockObject)
                     {
                         if ((addedHandler == false))
@@ -102,7 +100,7 @@ namespace WindowsApplication1.My
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public override bool Equals(object o)
             {
-                return base.Equals(RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -129,7 +127,7 @@ namespace WindowsApplication1.My
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             private static T Create__Instance__<T>(T instance) where T : new()
             {
-                if (((object)instance == null))
+                if ((instance == null))
                 {
                     return new T();
                 }
@@ -190,7 +188,7 @@ namespace WindowsApplication1.My
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             private static T Create__Instance__<T>(T instance) where T : global::System.Windows.Forms.Form, new()
             {
-                if (((object)instance == null) || instance.IsDisposed)
+                if ((instance == null) || instance.IsDisposed)
                 {
                     if ((global::WindowsApplication1.My.MyProject.MyForms.m_FormBeingCreated != null))
                     {
@@ -208,9 +206,9 @@ namespace WindowsApplication1.My
                     {
                         return new T();
                     }
-                    catch (global::System.Reflection.TargetInvocationException ex) when (ex is global::System.Reflection.TargetInvocationException && ex.InnerException != null)
+                    catch (global::System.Reflection.TargetInvocationException ex) when (ex.InnerException != null)
                     {
-                        global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError((global::System.Exception)ex);
+                        global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                         throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                     }
                     finally
@@ -238,7 +236,7 @@ namespace WindowsApplication1.My
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o)
             {
-                return base.Equals(RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -367,13 +365,7 @@ namespace WindowsApplication1.My
         [global::System.STAThreadAttribute()]
         internal static void Main(string[] Args)
         {
-            try
-            {
-                global::System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
-            }
-            finally
-            {
-            }
+            global::System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
             global::WindowsApplication1.My.MyProject.Application.Run(Args);
         }
     }
