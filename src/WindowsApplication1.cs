@@ -65,10 +65,6 @@ namespace WindowsApplication1.My
     }
 }
 
-namespace WindowsApplication1.My.Resources
-{
-}
-
 namespace WindowsApplication1.My
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
